@@ -1,0 +1,8 @@
+namespace DeskFine.Core.Models;
+
+public enum ReplaceResult
+{
+    Applied,
+    InvalidRegex,
+    TimedOut
+}

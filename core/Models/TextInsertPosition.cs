@@ -1,0 +1,9 @@
+namespace DeskFine.Core.Models;
+
+public enum TextInsertPosition
+{
+    LineStart,
+    LineEnd,
+    TextStart,
+    TextEnd
+}
