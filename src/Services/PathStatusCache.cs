@@ -65,56 +65,58 @@ public static class PathStatusCache
                 return _refreshTask;
 
             _refreshing = true;
-        }
 
-        _refreshTask = Task.Run(() =>
-        {
-            var done = false;
-            try
+            // The task is stored before the lock is released, so a caller that sees the flag gets this
+            // pass's task; the pass needs the lock to clear the flag, so it cannot finish first.
+            _refreshTask = Task.Run(() =>
             {
-                while (!done)
+                var done = false;
+                try
                 {
-                    // The list is only ever replaced, never mutated, so iterating this snapshot
-                    // outside the lock is consistent.
-                    var snapshotTargets = _targets;
-                    var fresh = new Dictionary<string, Entry>(StringComparer.OrdinalIgnoreCase);
-
-                    foreach (var path in snapshotTargets)
+                    while (!done)
                     {
-                        fresh[path] = Check(path);
-                    }
+                        // The list is only ever replaced, never mutated, so iterating this snapshot
+                        // outside the lock is consistent.
+                        var snapshotTargets = _targets;
+                        var fresh = new Dictionary<string, Entry>(StringComparer.OrdinalIgnoreCase);
 
-                    lock (CacheLock)
-                    {
-                        // Reload always stores a new list, so a changed reference means the
-                        // targets changed mid-pass; the stale result is discarded and the loop
-                        // scans again.
-                        if (ReferenceEquals(snapshotTargets, _targets))
+                        foreach (var path in snapshotTargets)
                         {
-                            // The whole dictionary is swapped, so entries that Get added for paths
-                            // outside the target set are dropped here.
-                            _cache = fresh;
-                            _refreshing = false;
-                            done = true;
+                            fresh[path] = Check(path);
+                        }
+
+                        lock (CacheLock)
+                        {
+                            // Reload always stores a new list, so a changed reference means the
+                            // targets changed mid-pass; the stale result is discarded and the loop
+                            // scans again.
+                            if (ReferenceEquals(snapshotTargets, _targets))
+                            {
+                                // The whole dictionary is swapped, so entries that Get added for paths
+                                // outside the target set are dropped here.
+                                _cache = fresh;
+                                _refreshing = false;
+                                done = true;
+                            }
                         }
                     }
                 }
-            }
-            finally
-            {
-                // If Check throws, the flag is still cleared so a later Refresh can start; the
-                // exception surfaces through the returned task.
-                if (!done)
+                finally
                 {
-                    lock (CacheLock)
+                    // If Check throws, the flag is still cleared so a later Refresh can start; the
+                    // exception surfaces through the returned task.
+                    if (!done)
                     {
-                        _refreshing = false;
+                        lock (CacheLock)
+                        {
+                            _refreshing = false;
+                        }
                     }
                 }
-            }
-        });
+            });
 
-        return _refreshTask;
+            return _refreshTask;
+        }
     }
 
     private static Entry Get(string path)
