@@ -177,8 +177,9 @@ public static class TextTransformService
     public static (int Lines, int Characters) Count(string text)
     {
         if (text.Length == 0) return (0, 0);
-        var (lines, _, _) = SplitLines(text);
-        return (lines.Count, text.Count(c => c is not ('\r' or '\n')));
+        // It runs on every keystroke, so the breaks are counted instead of splitting out each line.
+        var lines = LineBreak.Count(text) + (EndingLineBreak(text).Length > 0 ? 0 : 1);
+        return (lines, text.Count(c => c is not ('\r' or '\n')));
     }
 
     private static bool IsEmptyLine(string line) => string.IsNullOrWhiteSpace(line);
